@@ -5,7 +5,7 @@ namespace FileTracking_MVC
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class FTDatabaseEntities1 : global::System.Data.Objects.ObjectContext
+    public class FTDatabaseEntities1 : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -30,7 +30,7 @@ namespace FileTracking_MVC
         /// <summary>
         /// Initialize a new FTDatabaseEntities1 object.
         /// </summary>
-        public FTDatabaseEntities1(global::System.Data.EntityClient.EntityConnection connection) : 
+        public FTDatabaseEntities1(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "FTDatabaseEntities1")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
@@ -43,7 +43,7 @@ namespace FileTracking_MVC
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Status_Master_Table> Status_Master_Table
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Status_Master_Table> Status_Master_Table
         {
             get
             {
@@ -54,7 +54,7 @@ namespace FileTracking_MVC
                 return _Status_Master_Table;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Status_Master_Table> _Status_Master_Table;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Status_Master_Table> _Status_Master_Table;
 
         #endregion
 
@@ -74,9 +74,9 @@ namespace FileTracking_MVC
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FTDatabaseModel1", Name="Status_Master_Table")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FTDatabaseModel1", Name="Status_Master_Table")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Status_Master_Table : global::System.Data.Objects.DataClasses.EntityObject
+    public class Status_Master_Table : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -105,7 +105,7 @@ namespace FileTracking_MVC
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 StatusId
         {
             get
@@ -117,7 +117,7 @@ namespace FileTracking_MVC
                 if (_StatusId != value)
                 {
                     ReportPropertyChanging("StatusId");
-                    _StatusId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StatusId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StatusId");
                 }
             }
@@ -127,7 +127,7 @@ namespace FileTracking_MVC
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StatusName
         {
@@ -138,7 +138,7 @@ namespace FileTracking_MVC
             set
             {
                 ReportPropertyChanging("StatusName");
-                _StatusName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _StatusName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("StatusName");
             }
         }
@@ -147,7 +147,7 @@ namespace FileTracking_MVC
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StatusDescription
         {
@@ -158,7 +158,7 @@ namespace FileTracking_MVC
             set
             {
                 ReportPropertyChanging("StatusDescription");
-                _StatusDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _StatusDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("StatusDescription");
             }
         }
@@ -167,7 +167,7 @@ namespace FileTracking_MVC
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Created_Date
         {
@@ -178,7 +178,7 @@ namespace FileTracking_MVC
             set
             {
                 ReportPropertyChanging("Created_Date");
-                _Created_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Created_Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Created_Date");
             }
         }
