@@ -10,16 +10,16 @@ using System.Linq;
 using Xunit;
 using Entities1 = Part2::FileTracking_MVC.FTDatabaseEntities1;
 using Entities2 = Part1::FileTracking_MVC.FTDatabaseEntities2;
-using Status1 = Part1::FileTracking_MVC.Status_Master_Table;
-using Status2 = Part2::FileTracking_MVC.Status_Master_Table;
+using Status1 = Part2::FileTracking_MVC.Status_Master_Table;
+using Status2 = Part1::FileTracking_MVC.Status_Master_Table;
 
 public class StatusTests
 {
     static string Unique() => Guid.NewGuid().ToString("N");
 
-    static Status1 Add(Entities2 db, string name, string description)
+    static Status2 Add(Entities2 db, string name, string description)
     {
-        var status = new Status1 { StatusName = name, StatusDescription = description, Created_Date = DateTime.Today };
+        var status = new Status2 { StatusName = name, StatusDescription = description, Created_Date = DateTime.Today };
         db.Status_Master_Table.Add(status);
         return status;
     }
@@ -106,7 +106,7 @@ public class StatusTests
     [Fact]
     public void Entities1_SaveChangesGivesStoreGeneratedStatusId()
     {
-        var status = Status2.CreateStatus_Master_Table(0, Unique(), "created", DateTime.Today);
+        var status = Status1.CreateStatus_Master_Table(0, Unique(), "created", DateTime.Today);
         using (var db = new Entities1()) { db.AddToStatus_Master_Table(status); db.SaveChanges(); }
         var id = status.StatusId;
         Assert.NotEqual(0, id);
@@ -117,8 +117,8 @@ public class StatusTests
     [Fact]
     public void Entities1_EditsAndDeletesThroughChangeTrackingAndRefusesNullName()
     {
-        Assert.Throws<ConstraintException>(() => Status2.CreateStatus_Master_Table(0, null, "no name", DateTime.Today));
-        var status = Status2.CreateStatus_Master_Table(0, Unique(), "before", DateTime.Today);
+        Assert.Throws<ConstraintException>(() => Status1.CreateStatus_Master_Table(0, null, "no name", DateTime.Today));
+        var status = Status1.CreateStatus_Master_Table(0, Unique(), "before", DateTime.Today);
         using (var db = new Entities1())
         {
             db.AddToStatus_Master_Table(status);
